@@ -115,9 +115,10 @@ namespace ZALRAREN
             arrSchools.Add("Sprite Elementary,Public_Sports_Theater_Robotics_Music");
             arrSchools.Add("Keebler Middle,Private_Theater_Sports");
             arrSchools.Add("Scarytown High,Public_Theater_Government_Sports_Music");
-            // The user's own school goes last and passes through exactly the same filters as the
-            // fixed list.
-            arrSchools.Add(strFullString);
+            // The user's own school, when there is one, goes last and passes through exactly the
+            // same filters as the fixed list.
+            if (!string.IsNullOrEmpty(strFullString))
+                arrSchools.Add(strFullString);
 
             strLocation = txtLocation.Text;
 

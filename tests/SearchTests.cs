@@ -38,5 +38,16 @@ namespace ZALRAREN.Tests
                 () => Page<MainPage>().Close());
         }
 
+        [Fact]
+        public void Go_lists_the_schools_when_the_user_has_no_school_string()
+        {
+            foreach (string FullString in new[] { null, "" })
+            {
+                Run(() => new MainPage("ann", FullString),
+                    () => Assert.Equal(new[] { "PurpleBrick Elementary", "Wilson Elementary", "Heaven Elementary", "Sprite Elementary" },
+                        Search(Page<MainPage>(), "rdbElementary", "rdbPublic", "chkTheater")),
+                    () => Page<MainPage>().Close());
+            }
+        }
     }
 }
