@@ -5,7 +5,7 @@ namespace ZALRAREN
 {
     public partial class AccountCreation : Form
     {
-        string FullString = null;
+        string FullString;
 
         public AccountCreation(string FullString)
         {
