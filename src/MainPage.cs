@@ -164,12 +164,7 @@ namespace ZALRAREN
                     }
                 }
             }
-            else
-            {
-                // With no level chosen the message is listed first, but the later filters still
-                // run and any surviving schools are listed after it.
-                lstBoxTest.Items.Add(strNoSchoolFound);
-            }
+            // With no level chosen every level stays.
 
             // True means public. The flag is also false when neither radio button is checked, so
             // then only private schools remain.
@@ -255,6 +250,8 @@ namespace ZALRAREN
                 }
             }
 
+            if (arrSchools.Count == 0)
+                lstBoxTest.Items.Add(strNoSchoolFound);
             for (int i = 0; i < arrSchools.Count; i++)
             {
                 String strNewString = "";
@@ -270,9 +267,9 @@ namespace ZALRAREN
 
         private void LocationText(object sender, EventArgs e)
         {
-            // Runs on every click, so text the user already typed is cleared too, not just the
-            // grey hint.
-            txtLocation.Text = "";
+            // Clears only the grey hint, so text the user already typed stays.
+            if (txtLocation.ForeColor == Color.Silver)
+                txtLocation.Text = "";
             txtLocation.ForeColor = Color.Black;
         }
 
@@ -298,9 +295,10 @@ namespace ZALRAREN
         {
             MyAccount account = new MyAccount(User, SelectedSchool, SelectedSchool2, SelectedSchool3, SelectedSchool4);
             // Hide this form and open the account page modally. This form stays hidden while that
-            // page is open.
+            // page is open and shows again when it is closed.
             this.Hide();
             account.ShowDialog();
+            this.Show();
         }
     }
 

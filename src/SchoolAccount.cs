@@ -63,13 +63,15 @@ namespace ZALRAREN
         }
         private void LocationText(object sender, EventArgs e)
         {
-            // Clicking clears the grey placeholder, but also any text the user already typed.
-            txtLocation.Text = "";
+            // Clicking clears only the grey placeholder, so text the user already typed stays.
+            if (txtLocation.ForeColor == Color.Silver)
+                txtLocation.Text = "";
             txtLocation.ForeColor = Color.Black;
         }
         private void SchoolNameText(object sender, EventArgs e)
         {
-            txtName.Text = "";
+            if (txtName.ForeColor == Color.Silver)
+                txtName.Text = "";
             txtName.ForeColor = Color.Black;
         }
         private void BtnSave_Click(object sender, EventArgs e)

@@ -52,7 +52,7 @@ namespace ZALRAREN.Tests
         }
 
         /// <summary>Signs up as a student, searches, selects each result index (-1: none) and clicks
-        /// Save This School, then opens My Account and gives what it lists.</summary>
+        /// Save This School, then opens My Account, gives what it lists and closes it, back to the main page.</summary>
         static string[] SaveThenOpenMyAccount(params int[] indexes)
         {
             string[] saved = null;
@@ -75,7 +75,8 @@ namespace ZALRAREN.Tests
                     Assert.Equal("Welcome ann", Find<Label>(page, "lblWelcome").Text);
                     saved = Find<ListBox>(page, "lstSchools").Items.Cast<string>().ToArray();
                     page.Close();
-                });
+                },
+                () => Page<MainPage>().Close());
             return saved;
         }
 

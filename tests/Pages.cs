@@ -41,6 +41,8 @@ namespace ZALRAREN.Tests
                 timer.Start();
                 Application.Run(start());
                 timer.Dispose();
+                if (next < steps.Length && error == null)
+                    error = new Exception("The program ended before all its steps ran.");
                 ended = true;
             });
             thread.IsBackground = true;

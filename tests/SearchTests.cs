@@ -24,7 +24,8 @@ namespace ZALRAREN.Tests
                     page.ActiveControl = Find<Button>(page, "btnGo");
                     return page;
                 },
-                () => Assert.Equal("No School Found with Given Properties", Search(Page<MainPage>())[0]),
+                () => Assert.Equal(new[] { "ParkingSpot Elementary", "RaspberryPi High", "Fallon High", "Converse Elementary",
+                    "Carnegie Middle", "Thought High", "Johnny Middle", "Keebler Middle" }, Search(Page<MainPage>())),
                 () => Assert.Equal(new[] { "RaspberryPi High", "Fallon High", "Thought High" },
                     Search(Page<MainPage>(), "rdbHighSchool")),
                 () => Assert.Equal(new[] { "Lamp High", "Smokey High" },
