@@ -24,7 +24,7 @@ namespace ZALRAREN
         private System.Windows.Forms.CheckBox chkRobotics;
         private System.Windows.Forms.CheckBox chkSports;
         private System.Windows.Forms.Label lblWelcome;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnSaveSchool;
         private System.Windows.Forms.Button btnAccount;
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace ZALRAREN
             this.chkRobotics = new System.Windows.Forms.CheckBox();
             this.chkSports = new System.Windows.Forms.CheckBox();
             this.lblWelcome = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnSaveSchool = new System.Windows.Forms.Button();
             this.btnAccount = new System.Windows.Forms.Button();
             this.grpTypeOfSchool.SuspendLayout();
             this.grpLocation.SuspendLayout();
@@ -272,15 +272,15 @@ namespace ZALRAREN
             this.lblWelcome.TabIndex = 7;
             this.lblWelcome.Text = "Welcome";
             // 
-            // button1
+            // btnSaveSchool
             // 
-            this.button1.Location = new System.Drawing.Point(154, 614);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(148, 30);
-            this.button1.TabIndex = 8;
-            this.button1.Text = "Save This School";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.Button1_Click);
+            this.btnSaveSchool.Location = new System.Drawing.Point(154, 614);
+            this.btnSaveSchool.Name = "btnSaveSchool";
+            this.btnSaveSchool.Size = new System.Drawing.Size(148, 30);
+            this.btnSaveSchool.TabIndex = 8;
+            this.btnSaveSchool.Text = "Save This School";
+            this.btnSaveSchool.UseVisualStyleBackColor = true;
+            this.btnSaveSchool.Click += new System.EventHandler(this.BtnSaveSchool_Click);
             // 
             // btnAccount
             // 
@@ -298,7 +298,7 @@ namespace ZALRAREN
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(477, 694);
             this.Controls.Add(this.btnAccount);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnSaveSchool);
             this.Controls.Add(this.lblWelcome);
             this.Controls.Add(this.grpExtracurricular);
             this.Controls.Add(this.grpPublicOrPrivate);

@@ -273,7 +273,7 @@ namespace ZALRAREN
             txtLocation.ForeColor = Color.Black;
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void BtnSaveSchool_Click(object sender, EventArgs e)
         {
             if (lstBoxTest.SelectedItem == null)
                 return;

@@ -65,7 +65,7 @@ namespace ZALRAREN.Tests
                     foreach (int index in indexes)
                     {
                         Find<ListBox>(page, "lstBoxTest").SelectedIndex = index;
-                        Find<Button>(page, "button1").PerformClick();
+                        Find<Button>(page, "btnSaveSchool").PerformClick();
                     }
                     Open(page, "btnAccount");
                 },
