@@ -11,7 +11,7 @@ namespace ZALRAREN
         private System.Windows.Forms.RadioButton rdbHighSchool;
         private System.Windows.Forms.GroupBox grpTypeOfSchool;
         private System.Windows.Forms.Button btnGo;
-        private System.Windows.Forms.ListBox lstBoxTest;
+        private System.Windows.Forms.ListBox lstSchools;
         private System.Windows.Forms.GroupBox grpLocation;
         private System.Windows.Forms.TextBox txtLocation;
         private System.Windows.Forms.GroupBox grpPublicOrPrivate;
@@ -53,7 +53,7 @@ namespace ZALRAREN
             this.rdbHighSchool = new System.Windows.Forms.RadioButton();
             this.grpTypeOfSchool = new System.Windows.Forms.GroupBox();
             this.btnGo = new System.Windows.Forms.Button();
-            this.lstBoxTest = new System.Windows.Forms.ListBox();
+            this.lstSchools = new System.Windows.Forms.ListBox();
             this.grpLocation = new System.Windows.Forms.GroupBox();
             this.txtLocation = new System.Windows.Forms.TextBox();
             this.grpPublicOrPrivate = new System.Windows.Forms.GroupBox();
@@ -132,14 +132,14 @@ namespace ZALRAREN
             this.btnGo.UseVisualStyleBackColor = true;
             this.btnGo.Click += new System.EventHandler(this.Go);
             // 
-            // lstBoxTest
+            // lstSchools
             // 
-            this.lstBoxTest.FormattingEnabled = true;
-            this.lstBoxTest.ItemHeight = 20;
-            this.lstBoxTest.Location = new System.Drawing.Point(120, 413);
-            this.lstBoxTest.Name = "lstBoxTest";
-            this.lstBoxTest.Size = new System.Drawing.Size(218, 184);
-            this.lstBoxTest.TabIndex = 4;
+            this.lstSchools.FormattingEnabled = true;
+            this.lstSchools.ItemHeight = 20;
+            this.lstSchools.Location = new System.Drawing.Point(120, 413);
+            this.lstSchools.Name = "lstSchools";
+            this.lstSchools.Size = new System.Drawing.Size(218, 184);
+            this.lstSchools.TabIndex = 4;
             // 
             // grpLocation
             // 
@@ -303,7 +303,7 @@ namespace ZALRAREN
             this.Controls.Add(this.grpExtracurricular);
             this.Controls.Add(this.grpPublicOrPrivate);
             this.Controls.Add(this.grpLocation);
-            this.Controls.Add(this.lstBoxTest);
+            this.Controls.Add(this.lstSchools);
             this.Controls.Add(this.btnGo);
             this.Controls.Add(this.grpTypeOfSchool);
             this.Name = "MainPage";

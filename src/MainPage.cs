@@ -92,7 +92,7 @@ namespace ZALRAREN
             // The checkboxes have no handler of their own, so this call is what reads their
             // current state.
             Logic(sender, e);
-            lstBoxTest.Items.Clear();
+            lstSchools.Items.Clear();
             // Each entry has the form "Name,Public_Activity_Activity". The part before the comma
             // is the name shown to the user, and the filters below look for words anywhere in the
             // entry.
@@ -251,7 +251,7 @@ namespace ZALRAREN
             }
 
             if (arrSchools.Count == 0)
-                lstBoxTest.Items.Add(strNoSchoolFound);
+                lstSchools.Items.Add(strNoSchoolFound);
             for (int i = 0; i < arrSchools.Count; i++)
             {
                 String strNewString = "";
@@ -259,7 +259,7 @@ namespace ZALRAREN
                 // Keep only the text before the first comma. "Mayo Middle,Public_Music_Sports"
                 // lists as "Mayo Middle".
                 stringBeforeChar = strNewString.Substring(0, strNewString.IndexOf(","));
-                lstBoxTest.Items.Add(stringBeforeChar);
+                lstSchools.Items.Add(stringBeforeChar);
 
             }
          
@@ -275,19 +275,19 @@ namespace ZALRAREN
 
         private void BtnSaveSchool_Click(object sender, EventArgs e)
         {
-            if (lstBoxTest.SelectedItem == null)
+            if (lstSchools.SelectedItem == null)
                 return;
 
             // Fill the first empty slot of four. Once all four are taken, further saves do
             // nothing. The same school can occupy several slots.
             if (SelectedSchool == "")
-                SelectedSchool = lstBoxTest.SelectedItem.ToString();
+                SelectedSchool = lstSchools.SelectedItem.ToString();
             else if(SelectedSchool2 == "")
-                SelectedSchool2 = lstBoxTest.SelectedItem.ToString();
+                SelectedSchool2 = lstSchools.SelectedItem.ToString();
             else if (SelectedSchool3 == "")
-                SelectedSchool3 = lstBoxTest.SelectedItem.ToString();
+                SelectedSchool3 = lstSchools.SelectedItem.ToString();
             else if(SelectedSchool4 == "")
-                SelectedSchool4 = lstBoxTest.SelectedItem.ToString();
+                SelectedSchool4 = lstSchools.SelectedItem.ToString();
 
         }
 

@@ -64,7 +64,7 @@ namespace ZALRAREN.Tests
                     Search(page, "rdbHighSchool", "rdbPublic", "chkMusic");
                     foreach (int index in indexes)
                     {
-                        Find<ListBox>(page, "lstBoxTest").SelectedIndex = index;
+                        Find<ListBox>(page, "lstSchools").SelectedIndex = index;
                         Find<Button>(page, "btnSaveSchool").PerformClick();
                     }
                     Open(page, "btnAccount");

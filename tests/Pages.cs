@@ -82,7 +82,7 @@ namespace ZALRAREN.Tests
                     Find<CheckBox>(page, choice).Checked = true;
             }
             Find<Button>(page, "btnGo").PerformClick();
-            return Find<ListBox>(page, "lstBoxTest").Items.Cast<string>().ToArray();
+            return Find<ListBox>(page, "lstSchools").Items.Cast<string>().ToArray();
         }
     }
 }
