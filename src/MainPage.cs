@@ -254,11 +254,9 @@ namespace ZALRAREN
                 lstSchools.Items.Add(strNoSchoolFound);
             for (int i = 0; i < arrSchools.Count; i++)
             {
-                String strNewString = "";
-                strNewString = arrSchools[i];
                 // Keep only the text before the first comma. "Mayo Middle,Public_Music_Sports"
                 // lists as "Mayo Middle".
-                stringBeforeChar = strNewString.Substring(0, strNewString.IndexOf(","));
+                stringBeforeChar = arrSchools[i].Substring(0, arrSchools[i].IndexOf(","));
                 lstSchools.Items.Add(stringBeforeChar);
 
             }
